@@ -720,5 +720,82 @@ namespace MEDLEYUCAMLib
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(424)]
 		void SetColorMatrix([In] float Rr, [In] float Rg, [In] float Rb, [In] float Gr, [In] float Gg, [In] float Gb, [In] float Br, [In] float Bg, [In] float Bb);
+
+		/// <summary>
+		/// The control's properties, each read and written under one DispId. OverlayColor is an OLE
+		/// colour (0x00BBGGRR).
+		/// </summary>
+		[DispId(2)]
+		bool Acquire
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(2)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(2)]
+			[param: In]
+			set;
+		}
+
+		[DispId(3)]
+		bool Display
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(3)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(3)]
+			[param: In]
+			set;
+		}
+
+		[DispId(4)]
+		bool Overlay
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(4)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(4)]
+			[param: In]
+			set;
+		}
+
+		[DispId(5)]
+		bool Trigger
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(5)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(5)]
+			[param: In]
+			set;
+		}
+
+		[DispId(6)]
+		int SizeX
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(6)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(6)]
+			[param: In]
+			set;
+		}
+
+		[DispId(7)]
+		[ComAliasName("stdole.OLE_COLOR")]
+		uint OverlayColor
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(7)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(7)]
+			[param: In]
+			set;
+		}
 	}
 }

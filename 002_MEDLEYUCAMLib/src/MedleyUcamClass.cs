@@ -635,4 +635,120 @@ public class MedleyUcamClass : IMedleyUcam, MedleyUcam, _IMedleyUcamEvents_Event
     [DispId(424)]
     public virtual extern void SetColorMatrix([In] float Rr, [In] float Rg, [In] float Rb, [In] float Gr, [In] float Gg, [In] float Gb, [In] float Br, [In] float Bg, [In] float Bb);
 
+    [DispId(2)]
+    public virtual extern bool Acquire
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        [param: In]
+        set;
+    }
+
+    [DispId(3)]
+    public virtual extern bool Display
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        [param: In]
+        set;
+    }
+
+    [DispId(4)]
+    public virtual extern bool Overlay
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        [param: In]
+        set;
+    }
+
+    [DispId(5)]
+    public virtual extern bool Trigger
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(5)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(5)]
+        [param: In]
+        set;
+    }
+
+    [DispId(6)]
+    public virtual extern int SizeX
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(6)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(6)]
+        [param: In]
+        set;
+    }
+
+    [DispId(7)]
+    [ComAliasName("stdole.OLE_COLOR")]
+    public virtual extern uint OverlayColor
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(7)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(7)]
+        [param: In]
+        set;
+    }
+
+    public virtual extern event _IMedleyUcamEvents_FrameAcquiredEventHandler FrameAcquired;
+
+    public virtual extern event _IMedleyUcamEvents_TimeoutEventHandler Timeout;
+
+    public virtual extern event _IMedleyUcamEvents_FrameDroppedEventHandler FrameDropped;
+
+    public virtual extern event _IMedleyUcamEvents_MouseDownEventHandler MouseDown;
+
+    public virtual extern event _IMedleyUcamEvents_MouseUpEventHandler MouseUp;
+
+    public virtual extern event _IMedleyUcamEvents_MouseMoveEventHandler MouseMove;
+
+    public virtual extern event _IMedleyUcamEvents_ScrollEventHandler Scroll;
+
+    public virtual extern event _IMedleyUcamEvents_FormatChangedEventHandler FormatChanged;
+
+    public virtual extern event _IMedleyUcamEvents_MouseDblClickEventHandler MouseDblClick;
+
+    public virtual extern event _IMedleyUcamEvents_FrameAcquiredXEventHandler FrameAcquiredX;
+
+    public virtual extern event _IMedleyUcamEvents_CameraPluggedEventHandler CameraPlugged;
+
+    public virtual extern event _IMedleyUcamEvents_CameraUnpluggedEventHandler CameraUnplugged;
+
+    public virtual extern event _IMedleyUcamEvents_EventMessageEventHandler EventMessage;
+
+    public virtual extern event _IMedleyUcamEvents_EventDataMessageEventHandler EventDataMessage;
+
+    public virtual extern event _IMedleyUcamEvents_FrameLoadedEventHandler FrameLoaded;
+
+    public virtual extern event _IMedleyUcamEvents_FrameRecordedEventHandler FrameRecorded;
+
+    public virtual extern event _IMedleyUcamEvents_CaptureCompletedEventHandler CaptureCompleted;
+
+    public virtual extern event _IMedleyUcamEvents_PlayCompletedEventHandler PlayCompleted;
+
+    public virtual extern event _IMedleyUcamEvents_RawFrameAcquiredEventHandler RawFrameAcquired;
+
+    public virtual extern event _IMedleyUcamEvents_FrameReadyEventHandler FrameReady;
+
+    public virtual extern event _IMedleyUcamEvents_MouseUpRightEventHandler MouseUpRight;
+
+    public virtual extern event _IMedleyUcamEvents_MouseDownRightEventHandler MouseDownRight;
 }
