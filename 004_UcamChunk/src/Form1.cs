@@ -194,9 +194,9 @@ namespace UcamChunk
             {
                 textBoxChunk.Enabled = true;
                 checkBoxChunk.Enabled = true;
-                // The checkbox Text is also the feature name. It is passed to ChunkSelector when
-                // toggled and read back on every frame, so it must stay exactly as the camera
-                // reported it.
+                // The checkbox Text is also the feature name. It is mapped to its ChunkSelector
+                // entry when toggled and read back on every frame, so it must stay exactly as the
+                // camera reported it.
                 checkBoxChunk.Text = chunkFeatureList[0];
             }
             else
@@ -438,7 +438,7 @@ namespace UcamChunk
                 {
                     // The order matters. ChunkEnable acts on whichever chunk ChunkSelector
                     // currently points at, so the selector has to be set first.
-                    axMedleyUcam1.SetFeatureString("ChunkSelector", checkBoxChunk.Text);
+                    axMedleyUcam1.SetFeatureString("ChunkSelector", GetTrueChunkNameForChunkSelector(checkBoxChunk.Text));
                     axMedleyUcam1.SetFeatureInt("ChunkEnable", 1);
                 }
                 else
@@ -447,7 +447,7 @@ namespace UcamChunk
                     textBoxChunk.Text = "";
                     // The selector is set on unchecking too. Without it, ChunkEnable = 0 would
                     // turn off the chunk selected last rather than the one in this row.
-                    axMedleyUcam1.SetFeatureString("ChunkSelector", checkBoxChunk.Text);
+                    axMedleyUcam1.SetFeatureString("ChunkSelector", GetTrueChunkNameForChunkSelector(checkBoxChunk.Text));
                     axMedleyUcam1.SetFeatureInt("ChunkEnable", 0);
                 }
             }
@@ -483,14 +483,14 @@ namespace UcamChunk
             {
                 if (checkBoxChunk2.Checked)
                 {
-                    axMedleyUcam1.SetFeatureString("ChunkSelector", checkBoxChunk2.Text);
+                    axMedleyUcam1.SetFeatureString("ChunkSelector", GetTrueChunkNameForChunkSelector(checkBoxChunk2.Text));
                     axMedleyUcam1.SetFeatureInt("ChunkEnable", 1);
                 }
                 else
                 {
                     //Clear chunk value
                     textBoxChunk2.Text = "";
-                    axMedleyUcam1.SetFeatureString("ChunkSelector", checkBoxChunk2.Text);
+                    axMedleyUcam1.SetFeatureString("ChunkSelector", GetTrueChunkNameForChunkSelector(checkBoxChunk2.Text));
                     axMedleyUcam1.SetFeatureInt("ChunkEnable", 0);
                 }
             }
@@ -524,14 +524,14 @@ namespace UcamChunk
             {
                 if (checkBoxChunk3.Checked)
                 {
-                    axMedleyUcam1.SetFeatureString("ChunkSelector", checkBoxChunk3.Text);
+                    axMedleyUcam1.SetFeatureString("ChunkSelector", GetTrueChunkNameForChunkSelector(checkBoxChunk3.Text));
                     axMedleyUcam1.SetFeatureInt("ChunkEnable", 1);
                 }
                 else
                 {
                     //Clear chunk value
                     textBoxChunk3.Text = "";
-                    axMedleyUcam1.SetFeatureString("ChunkSelector", checkBoxChunk3.Text);
+                    axMedleyUcam1.SetFeatureString("ChunkSelector", GetTrueChunkNameForChunkSelector(checkBoxChunk3.Text));
                     axMedleyUcam1.SetFeatureInt("ChunkEnable", 0);
                 }
             }
@@ -565,14 +565,14 @@ namespace UcamChunk
             {
                 if (checkBoxChunk4.Checked)
                 {
-                    axMedleyUcam1.SetFeatureString("ChunkSelector", checkBoxChunk4.Text);
+                    axMedleyUcam1.SetFeatureString("ChunkSelector", GetTrueChunkNameForChunkSelector(checkBoxChunk4.Text));
                     axMedleyUcam1.SetFeatureInt("ChunkEnable", 1);
                 }
                 else
                 {
                     //Clear chunk value
                     textBoxChunk4.Text = "";
-                    axMedleyUcam1.SetFeatureString("ChunkSelector", checkBoxChunk4.Text);
+                    axMedleyUcam1.SetFeatureString("ChunkSelector", GetTrueChunkNameForChunkSelector(checkBoxChunk4.Text));
                     axMedleyUcam1.SetFeatureInt("ChunkEnable", 0);
                 }
             }
@@ -606,14 +606,14 @@ namespace UcamChunk
             {
                 if (checkBoxChunk5.Checked)
                 {
-                    axMedleyUcam1.SetFeatureString("ChunkSelector", checkBoxChunk5.Text);
+                    axMedleyUcam1.SetFeatureString("ChunkSelector", GetTrueChunkNameForChunkSelector(checkBoxChunk5.Text));
                     axMedleyUcam1.SetFeatureInt("ChunkEnable", 1);
                 }
                 else
                 {
                     //Clear chunk value
                     textBoxChunk5.Text = "";
-                    axMedleyUcam1.SetFeatureString("ChunkSelector", checkBoxChunk5.Text);
+                    axMedleyUcam1.SetFeatureString("ChunkSelector", GetTrueChunkNameForChunkSelector(checkBoxChunk5.Text));
                     axMedleyUcam1.SetFeatureInt("ChunkEnable", 0);
                 }
             }
@@ -647,14 +647,14 @@ namespace UcamChunk
             {
                 if (checkBoxChunk6.Checked)
                 {
-                    axMedleyUcam1.SetFeatureString("ChunkSelector", checkBoxChunk6.Text);
+                    axMedleyUcam1.SetFeatureString("ChunkSelector", GetTrueChunkNameForChunkSelector(checkBoxChunk6.Text));
                     axMedleyUcam1.SetFeatureInt("ChunkEnable", 1);
                 }
                 else
                 {
                     //Clear chunk value
                     textBoxChunk6.Text = "";
-                    axMedleyUcam1.SetFeatureString("ChunkSelector", checkBoxChunk6.Text);
+                    axMedleyUcam1.SetFeatureString("ChunkSelector", GetTrueChunkNameForChunkSelector(checkBoxChunk6.Text));
                     axMedleyUcam1.SetFeatureInt("ChunkEnable", 0);
                 }
             }
@@ -688,14 +688,14 @@ namespace UcamChunk
             {
                 if (checkBoxChunk7.Checked)
                 {
-                    axMedleyUcam1.SetFeatureString("ChunkSelector", checkBoxChunk7.Text);
+                    axMedleyUcam1.SetFeatureString("ChunkSelector", GetTrueChunkNameForChunkSelector(checkBoxChunk7.Text));
                     axMedleyUcam1.SetFeatureInt("ChunkEnable", 1);
                 }
                 else
                 {
                     //Clear chunk value
                     textBoxChunk7.Text = "";
-                    axMedleyUcam1.SetFeatureString("ChunkSelector", checkBoxChunk7.Text);
+                    axMedleyUcam1.SetFeatureString("ChunkSelector", GetTrueChunkNameForChunkSelector(checkBoxChunk7.Text));
                     axMedleyUcam1.SetFeatureInt("ChunkEnable", 0);
                 }
             }
@@ -729,14 +729,14 @@ namespace UcamChunk
             {
                 if (checkBoxChunk8.Checked)
                 {
-                    axMedleyUcam1.SetFeatureString("ChunkSelector", checkBoxChunk8.Text);
+                    axMedleyUcam1.SetFeatureString("ChunkSelector", GetTrueChunkNameForChunkSelector(checkBoxChunk8.Text));
                     axMedleyUcam1.SetFeatureInt("ChunkEnable", 1);
                 }
                 else
                 {
                     //Clear chunk value
                     textBoxChunk8.Text = "";
-                    axMedleyUcam1.SetFeatureString("ChunkSelector", checkBoxChunk8.Text);
+                    axMedleyUcam1.SetFeatureString("ChunkSelector", GetTrueChunkNameForChunkSelector(checkBoxChunk8.Text));
                     axMedleyUcam1.SetFeatureInt("ChunkEnable", 0);
                 }
             }
