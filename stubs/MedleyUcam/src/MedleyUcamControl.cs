@@ -83,7 +83,11 @@ namespace MedleyUcam
 
         private int BytesPerPixel
         {
-            get { return Read("PixelFormat") as string == "RGB8" ? 3 : Read("PixelFormat") as string == "Mono12" ? 2 : 1; }
+            get
+            {
+                string format = (string)features["PixelFormat"].Value;
+                return format == "RGB8" ? 3 : format == "Mono12" ? 2 : 1;
+            }
         }
 
         private IntPtr Image
