@@ -142,21 +142,24 @@ namespace FilterSharp
 					// bytes per row of pixels
 					nBytesPerRow = nBytesPerRow * nBytesPerPixel;
 					
-					// loop over all rows...
-					for(short y=0; y<ny; y++)
+					// loop over all rows, bottom up, so the row above is still unfiltered when it is
+					// read; the image's top row has no row above and stays as it is
+					for(short y=(short)(ny-1); y>=0 && my0+y>0; y--)
 					{
 						// set pointer to start of new row in selected region
 						byte * pRow  = (byte *)axMedleyUcam1.GetImagePointer(mx0, (short)(my0+y));
 					
 						// loop over all bytes in selected row
 						byte * pEnd  = pRow + nx;
-						// Filtering is in place and runs top to bottom, so after the first row the
-						// up-left neighbour read here already holds filtered output. The cast to
-						// byte keeps the low 8 bits: 10 - 200 + 127 = -63 becomes 193.
+						// the image's left column has no left neighbour and stays as it is
+						if (mx0 == 0) pRow += nBytesPerPixel;
+						// Filtering is in place, left to right, so the next pixel read here is not
+						// filtered yet. The cast to byte keeps the low 8 bits: 10 - 200 + 127 = -63
+						// becomes 193.
 						for ( ; pRow < pEnd;  pRow++)
 						{
 							// simple Sobel x-directional edge detect:
-							int outOfRangeValue = ( ((pRow[1]) - (*(pRow - nBytesPerPixel - nBytesPerRow)))  + 127);
+							int outOfRangeValue = ( ((pRow[nBytesPerPixel]) - (*(pRow - nBytesPerPixel - nBytesPerRow)))  + 127);
 
 							// no range checking is needed as "unsigned char"
 							// values are always 0...255 inclusive by definition.
@@ -180,14 +183,16 @@ namespace FilterSharp
 					// by 15 ones. The "1"s are significant.  It's not a sign bit. 
 					int startValue = (int)32767 >> nBitShift;
 					
-					// loop over all rows...
-					for(short y=0; y<ny; y++)
+					// loop over all rows, bottom up, as above
+					for(short y=(short)(ny-1); y>=0 && my0+y>0; y--)
 					{
 						// set pointer to start of new row in selected region
 						ushort * pRow  = (ushort *)axMedleyUcam1.GetImagePointer(mx0, (short)(my0+y));
 
 						// loop over all bytes in selected row
 						ushort * pEnd  = pRow + nx;
+						// the image's left column has no left neighbour and stays as it is
+						if (mx0 == 0) pRow += nBytesPerPixel/2;
 						// startValue is the mid-range bias scaled to the bit depth: 14 bits gives
 						// a shift of 2, and 32767 >> 2 = 8191.
 						for ( ; pRow < pEnd;  pRow++  )

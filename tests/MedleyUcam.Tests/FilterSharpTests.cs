@@ -69,37 +69,46 @@ namespace MedleyUcam.Tests
         }
 
         [Theory]
-        [InlineData("RGB8")]
-        [InlineData("Mono12")]
-        public void EachFrameTheSelectionShowsTheEdgeFilter(string pixelFormat)
+        [InlineData("RGB8", 100, 120)]
+        [InlineData("Mono12", 100, 120)]
+        [InlineData("RGB8", 0, 0)]
+        [InlineData("Mono12", 0, 0)]
+        public void EachFrameTheSelectionShowsTheEdgeFilter(string pixelFormat, int x0, int y0)
         {
             using (Form1 form = Start(out AxMedleyUcam wrapper))
             {
                 Assert.True(Ui.InPropertiesDialog(() => Ui.Field<Button>(form, "button1").PerformClick(), pixelFormat));
                 MedleyUcamControl camera = Ui.Camera(wrapper);
-                Ui.Mouse(camera, "MouseDown", 100, 120);
+                Ui.Mouse(camera, "MouseDown", x0, y0);
                 Ui.Mouse(camera, "MouseMove", 300, 200);
                 Ui.Mouse(camera, "MouseUp", 300, 200);
 
-                // Rows 119 and 120 as the camera gave them, then as the form's filter left them.
+                // The image's top row and left column have no up-left neighbour and stay as they are.
+                // From the row above the first filtered one, three rows as the camera gave them, then
+                // as the form's filter left them.
+                int top = Math.Max(y0, 1) - 1, left = Math.Max(x0, 1);
                 MethodInfo filter = typeof(Form1).GetMethod("axMedleyUcam1_FrameAcquiredX", BindingFlags.Instance | BindingFlags.NonPublic);
                 EventHandler formHandler = (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form, filter);
                 byte[] raw = null, filtered = null;
                 wrapper.FrameAcquiredX -= formHandler;
-                wrapper.FrameAcquiredX += (s, e) => raw = Rows(wrapper, 119, 2);
+                wrapper.FrameAcquiredX += (s, e) => raw = Rows(wrapper, (short)top, 3);
                 wrapper.FrameAcquiredX += formHandler;
-                wrapper.FrameAcquiredX += (s, e) => filtered = Rows(wrapper, 119, 2);
+                wrapper.FrameAcquiredX += (s, e) => filtered = Rows(wrapper, (short)top, 3);
                 Ui.Pump(() => filtered != null);
 
                 bool words = pixelFormat == "Mono12";
                 int perPixel = words ? 1 : 3, stride = 640 * perPixel, bias = words ? 2047 : 127, mask = words ? 0xFFFF : 0xFF;
                 Func<byte[], int, int> at = (rows, i) => words ? BitConverter.ToUInt16(rows, 2 * i) : rows[i];
-                for (int i = 100 * perPixel; i < 300 * perPixel; i++)
+                Assert.Equal(raw.Take(raw.Length / 3), filtered.Take(raw.Length / 3));
+                for (int row = 1; row <= 2; row++)
                 {
-                    Assert.Equal((at(raw, stride + i + 1) - at(raw, i - perPixel) + bias) & mask, at(filtered, stride + i));
+                    for (int i = (left - 1) * perPixel; i <= 300 * perPixel; i++)
+                    {
+                        int expected = i < left * perPixel || i == 300 * perPixel ? at(raw, row * stride + i)
+                            : (at(raw, row * stride + i + perPixel) - at(raw, (row - 1) * stride + i - perPixel) + bias) & mask;
+                        Assert.Equal(expected, at(filtered, row * stride + i));
+                    }
                 }
-                Assert.Equal(at(raw, stride + 100 * perPixel - 1), at(filtered, stride + 100 * perPixel - 1));
-                Assert.Equal(at(raw, stride + 300 * perPixel), at(filtered, stride + 300 * perPixel));
             }
         }
 
