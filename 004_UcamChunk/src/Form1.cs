@@ -453,7 +453,8 @@ namespace UcamChunk
             }
             catch (COMException)
             {
-                //ignore
+                // The camera refused the write, so the row is unchecked again to match it.
+                if (checkBoxChunk.Checked) checkBoxChunk.Checked = false;
             }
             catch (System.Reflection.TargetInvocationException)
             {
@@ -463,7 +464,7 @@ namespace UcamChunk
             {
                 //ignore
             }
-            // This restart runs even if a write above threw, because every exception is swallowed.
+            // This restart runs even if a write above threw, because every exception is caught.
             // The stream then resumes with the chunk state unchanged.
             if (isAcquiring) axMedleyUcam1.Acquire = true;
         }
@@ -496,7 +497,7 @@ namespace UcamChunk
             }
             catch (COMException)
             {
-                //ignore
+                if (checkBoxChunk2.Checked) checkBoxChunk2.Checked = false;
             }
             catch (System.Reflection.TargetInvocationException)
             {
@@ -537,7 +538,7 @@ namespace UcamChunk
             }
             catch (COMException)
             {
-                //ignore
+                if (checkBoxChunk3.Checked) checkBoxChunk3.Checked = false;
             }
             catch (System.Reflection.TargetInvocationException)
             {
@@ -578,7 +579,7 @@ namespace UcamChunk
             }
             catch (COMException)
             {
-                //ignore
+                if (checkBoxChunk4.Checked) checkBoxChunk4.Checked = false;
             }
             catch (System.Reflection.TargetInvocationException)
             {
@@ -619,7 +620,7 @@ namespace UcamChunk
             }
             catch (COMException)
             {
-                //ignore
+                if (checkBoxChunk5.Checked) checkBoxChunk5.Checked = false;
             }
             catch (System.Reflection.TargetInvocationException)
             {
@@ -660,7 +661,7 @@ namespace UcamChunk
             }
             catch (COMException)
             {
-                //ignore
+                if (checkBoxChunk6.Checked) checkBoxChunk6.Checked = false;
             }
             catch (System.Reflection.TargetInvocationException)
             {
@@ -701,7 +702,7 @@ namespace UcamChunk
             }
             catch (COMException)
             {
-                //ignore
+                if (checkBoxChunk7.Checked) checkBoxChunk7.Checked = false;
             }
             catch (System.Reflection.TargetInvocationException)
             {
@@ -742,7 +743,7 @@ namespace UcamChunk
             }
             catch (COMException)
             {
-                //ignore
+                if (checkBoxChunk8.Checked) checkBoxChunk8.Checked = false;
             }
             catch (System.Reflection.TargetInvocationException)
             {
