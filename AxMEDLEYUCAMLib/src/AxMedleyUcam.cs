@@ -16,7 +16,7 @@ namespace AxMEDLEYUCAMLib
     /// </summary>
     public class AxMedleyUcam : Control, ISupportInitialize
     {
-        private static readonly Guid clsid = new Guid("6E4688A7-4FCE-40FF-9D27-8AC603C7BF46");
+        private static readonly Guid clsid = typeof(MEDLEYUCAMLib.MedleyUcamClass).GUID;
 
         private MEDLEYUCAMLib.IMedleyUcam ocx;
 

@@ -181,7 +181,7 @@ namespace FilterSharp
 					int nBitShift = 16 - axMedleyUcam1.GetBitsPerChannel();
 					// 32767 decimal = 0111111111111111 binary. Which is 1 zero followed
 					// by 15 ones. The "1"s are significant.  It's not a sign bit. 
-					int startValue = (int)32767 >> nBitShift;
+					int startValue = 32767 >> nBitShift;
 					
 					// loop over all rows, bottom up, as above
 					for(short y=(short)(ny-1); y>=0 && my0+y>0; y--)

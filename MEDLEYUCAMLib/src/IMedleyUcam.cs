@@ -10,7 +10,7 @@ namespace MEDLEYUCAMLib
 	/// one.
 	/// </summary>
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComConversionLoss]
 	[Guid("F762827D-CF21-4350-996F-A4BC012B8D3C")]
 	public interface IMedleyUcam

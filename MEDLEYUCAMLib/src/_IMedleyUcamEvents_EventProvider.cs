@@ -66,17 +66,14 @@ namespace MEDLEYUCAMLib
         }
 
         /// <summary>
-        /// Looks up the connection point for the event interface identified by the GUID below and
+        /// Looks up the connection point for the event interface _IMedleyUcamEvents and
         /// starts an empty sink list. It is called only from add methods, with the lock held and
         /// m_ConnectionPoint null.
         /// </summary>
         private void Init()
         {
             IConnectionPoint point = null;
-            Guid guid = new Guid(new byte[] { 
-            0x94, 0xf7, 0x55, 0xd5, 0xf4, 0xe1, 0x25, 0x4e, 0x93, 0x3a, 0x29, 0x4f, 0x67, 0x88, 220, 
-            0xa2
-         });
+            Guid guid = typeof(_IMedleyUcamEvents).GUID;
             // A failed lookup surfaces as an exception through interop. In that case neither field
             // changes and the next add tries again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
